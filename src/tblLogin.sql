@@ -1,0 +1,1 @@
+CREATE TABLE tblLogin (UserName varchar(50), Password varchar(50));
